@@ -127,7 +127,7 @@ namespace 吊装助理
                         S = arry1[num, 7] + (Load1 - arry1[num, 1]) * (arry1[num + 1, 7] - arry1[num, 7]) / (arry1[num + 1, 1] - arry1[num, 1]);
                     }
                 }
-                if (type == "B弓型卸扣" && num != -1 && Load1 <= 100)
+                if (type == "弓型卸扣" && num != -1 && Load1 <= 100)
                 {
                     if (QD == "M (4)")
                     {

@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WW.Cad.Drawing;
-using WW.Cad.Model;
-using WW.Cad.Model.Entities;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Tables;
 using netDxf.Blocks;
-using netDxf.Objects;
-using netDxf.Header;
 
 namespace 吊装助理
 {

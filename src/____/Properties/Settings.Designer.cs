@@ -7,6 +7,8 @@ namespace 吊装助理.Properties
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
 
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
         public static Settings Default
         {
             get
