@@ -45,12 +45,6 @@ namespace netDxf
             entities.ForEach(collect);
 
             var w = new DxfWriter();
-            w.Section("HEADER");
-            w.Pair(9, "$ACADVER");
-            w.Pair(1, "AC1021");
-            w.Pair(9, "$INSUNITS");
-            w.Pair(70, 4);
-            w.Pair(0, "ENDSEC");
             w.Section("TABLES");
             var linetypes = new[] { Linetype.Continuous, Linetype.Dashed, Linetype.Center };
             w.Table("LTYPE", linetypes.Length);
@@ -115,7 +109,18 @@ namespace netDxf
             entities.ForEach(e => e.Write(w));
             w.Pair(0, "ENDSEC");
             w.Pair(0, "EOF");
-            File.WriteAllText(file, w.ToString(), new UTF8Encoding(false));
+            var header = new DxfWriter();
+            header.Section("HEADER");
+            header.Pair(9, "$ACADVER");
+            header.Pair(1, "AC1021");
+            header.Pair(9, "$INSUNITS");
+            header.Pair(70, 4);
+            header.Pair(9, "$EXTMIN");
+            header.Point(10, w.Min);
+            header.Pair(9, "$EXTMAX");
+            header.Point(10, w.Max);
+            header.Pair(0, "ENDSEC");
+            File.WriteAllText(file, header.ToString() + w.ToString(), new UTF8Encoding(false));
         }
 
         /// <summary>
@@ -248,18 +253,27 @@ namespace netDxf
     internal class DxfWriter
     {
         private readonly StringBuilder text = new StringBuilder();
+        /// <summary>The extents of the points written, for the header.</summary>
+        internal Vector2 Min = new Vector2(double.MaxValue, double.MaxValue), Max = new Vector2(double.MinValue, double.MinValue);
 
         internal void Pair(int code, object value)
         {
-            string s = value is double ? ((double)value).ToString("0.0###########", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+            string s = value is double ? ((double)value).ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
             text.Append(code.ToString().PadLeft(3)).Append("\r\n").Append(s).Append("\r\n");
         }
 
         internal void Point(int code, Vector2 p, bool withZ = true)
         {
+            Extend(p, 0);
             Pair(code, p.X);
             Pair(code + 10, p.Y);
             if (withZ) Pair(code + 20, 0.0);
+        }
+
+        internal void Extend(Vector2 p, double radius)
+        {
+            Min = new Vector2(Math.Min(Min.X, p.X - radius), Math.Min(Min.Y, p.Y - radius));
+            Max = new Vector2(Math.Max(Max.X, p.X + radius), Math.Max(Max.Y, p.Y + radius));
         }
 
         internal void Section(string name)

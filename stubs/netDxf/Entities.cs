@@ -55,6 +55,7 @@ namespace netDxf.Entities
         {
             Start(w, "CIRCLE");
             w.Point(10, new Vector2(Center.X, Center.Y));
+            w.Extend(new Vector2(Center.X, Center.Y), Radius);
             w.Pair(40, Radius);
         }
     }
@@ -71,6 +72,7 @@ namespace netDxf.Entities
         {
             Start(w, "ARC");
             w.Point(10, new Vector2(Center.X, Center.Y));
+            w.Extend(new Vector2(Center.X, Center.Y), Radius);
             w.Pair(40, Radius);
             w.Pair(50, StartAngle);
             w.Pair(51, EndAngle);
