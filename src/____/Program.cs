@@ -8,7 +8,6 @@ namespace 吊装助理
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
             Application.Run(new Mainform());
         }
     }
