@@ -7,7 +7,7 @@ namespace netDxf.Blocks
 {
     public class Block
     {
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
         public List<EntityObject> Entities { get; private set; }
 
         public Block(string name)

@@ -81,7 +81,7 @@ namespace netDxf.Entities
 
     public class LwPolylineVertex
     {
-        public Vector2 Position { get; set; }
+        internal Vector2 Position;
 
         public LwPolylineVertex(Vector2 position)
         {

@@ -4,12 +4,12 @@ namespace netDxf.Tables
 {
     public class Linetype
     {
-        public string Name { get; private set; }
-        public string Description { get; private set; }
+        internal string Name { get; private set; }
+        internal string Description { get; private set; }
         /// <summary>Dash lengths: positive draws, negative leaves a gap.</summary>
-        public double[] Segments { get; private set; }
+        internal double[] Segments { get; private set; }
 
-        public Linetype(string name, string description, params double[] segments)
+        internal Linetype(string name, string description, params double[] segments)
         {
             Name = name;
             Description = description;
@@ -30,7 +30,7 @@ namespace netDxf.Tables
 
     public class Layer
     {
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
         public Lineweight Lineweight { get; set; }
         public Linetype Linetype { get; set; }
         public AciColor Color { get; set; }
@@ -46,7 +46,7 @@ namespace netDxf.Tables
 
     public class DimensionStyle
     {
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
         public double CenterMarkSize { get; set; }
         public double TextHeight { get; set; }
         public double ArrowSize { get; set; }
@@ -56,9 +56,9 @@ namespace netDxf.Tables
         public bool TextOutsideAlign { get; set; }
         /// <summary>Gap between the measured point and the start of its extension line.</summary>
         public double ExtLineOffset { get; set; }
-        public double ExtLineExtend { get; set; }
+        internal double ExtLineExtend { get; set; }
 
-        public DimensionStyle(string name)
+        internal DimensionStyle(string name)
         {
             Name = name;
         }

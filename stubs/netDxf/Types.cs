@@ -49,9 +49,9 @@ namespace netDxf
     /// <summary>An AutoCAD colour index (DXF group 62).</summary>
     public class AciColor
     {
-        public short Index { get; private set; }
+        internal short Index { get; private set; }
 
-        public AciColor(short index)
+        internal AciColor(short index)
         {
             Index = index;
         }
