@@ -72,13 +72,22 @@ namespace 吊装助理
         }
 
         /// <summary>
+        /// A design for the chosen grade, reinforced or not.
+        /// </summary>
+        private Designliftingeye NewDesign()
+        {
+            Designliftingeye design = new Designliftingeye();
+            design.cz = cbMaterial.Text;
+            design.jqh = chkJqh.Checked;
+            return design;
+        }
+
+        /// <summary>
         /// Reads the lug's dimensions, as the user may have edited them, into a new design.
         /// </summary>
         private bool ReadDesign(out Designliftingeye design)
         {
-            design = new Designliftingeye();
-            design.cz = cbMaterial.Text;
-            design.jqh = chkJqh.Checked;
+            design = NewDesign();
             try
             {
                 design.d = int.Parse(tbd.Text);
@@ -134,9 +143,7 @@ namespace 吊装助理
                 MessageBox.Show("所选卸扣没有对应此载荷的规格，请修改设计参数后重试！");
                 return;
             }
-            Designliftingeye design = new Designliftingeye();
-            design.cz = cbMaterial.Text;
-            design.jqh = chkJqh.Checked;
+            Designliftingeye design = NewDesign();
             design.desigauto(hole, standard, p, k1, k2, angle, t2, rbButt.Checked);
             tbd.Text = design.d.ToString();
             tba.Text = design.a.ToString();
