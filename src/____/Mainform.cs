@@ -39,9 +39,10 @@ namespace 吊装助理
         private string skin = "";//当前皮肤
         /// <summary>
         /// These fields are only read so that UpdaSetSystem can write them back unchanged. If
-        /// ReadSystem failed, they keep these defaults, and the next skin change writes the
-        /// defaults over the stored row.
+        /// ReadSystem failed, they keep these defaults, and isRead stays false so that UpdaSetSystem
+        /// does not write them over the stored row.
         /// </summary>
+        private bool isRead = false; //系统参数是否读取成功
         private bool isAutoRun = false;
         private bool isTop = false;
         private bool isReg = false; //是否已经注册
@@ -153,6 +154,7 @@ namespace 吊装助理
                     serial = reader["serial"].ToString();
                     keyReg = reader["keyReg"].ToString();
                 }
+                isRead = true;
                 conn.Close();
                 reader.Close();
                 cmd.Dispose();
@@ -224,6 +226,8 @@ namespace 吊装助理
         }
         private void UpdaSetSystem()
         {
+            if (!isRead)
+                return;
             // 连接字符串获取数据库连接.
             string strFileName = Application.StartupPath + "\\data\\systemData.mdb";
             string connStr = "Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data source=" + strFileName + ";Jet OLEDB:Database Password=<database-password>";
@@ -429,7 +433,7 @@ namespace 吊装助理
                 p.EnableRaisingEvents = true;
                 // A 32-bit process on 64-bit Windows is redirected from system32, and sysnative is
                 // how it reaches the real system folder where SnippingTool lives.
-                if (!Environment.Is64BitProcess)
+                if (!Environment.Is64BitProcess && Environment.Is64BitOperatingSystem)
                 {
                     p.StartInfo.FileName = @"C:\Windows\sysnative\SnippingTool.exe";
                     p.Start();

@@ -4,14 +4,15 @@ using System.Windows.Forms;
 namespace 吊装助理
 {
     /// <summary>
-    /// Holds one shackle's looked-up dimensions and its computed pin hole. Each method overwrites
-    /// only the fields it reads, so every other field keeps whatever an earlier call left in it.
+    /// Holds one shackle's looked-up dimensions and its computed pin hole. Each lookup overwrites
+    /// only the fields it reads, so every other field keeps whatever an earlier call left in it;
+    /// GetHoleDGB and GetHoleMB start D, S and holeD afresh.
     /// </summary>
     class ShacklesData
     {
         /// <summary>
-        /// D and S are assigned only by the interpolation in GetHoleDGB and GetHoleMB, and holeD is
-        /// derived from D.
+        /// D and S are assigned only by the interpolation in GetHoleDGB and GetHoleMB (0 when no
+        /// size fits), and holeD is derived from D.
         /// </summary>
         public double D =0.0;
         public double S = 0.0;
@@ -51,10 +52,10 @@ namespace 吊装助理
         public void GetHoleDGB(double Load1, string type, string QD)
         {
             // Stays -1 when Load1 is not bracketed by two table rows. No branch below then assigns
-            // D or S, so they keep their earlier values. On a fresh instance D is 0, and holeD
-            // stays 0.
+            // D or S, so they stay 0, and holeD stays 0.
             int num = -1;           //用于判定吊重在现有的吊重范围内
             Load = Load1;
+            D = S = holeD = 0.0;
             try
             {
                 // The database is opened from the data folder beside the executable, so it must be
@@ -120,7 +121,7 @@ namespace 吊装助理
                         D = arry1[num, 3] + (Load1 - arry1[num, 1]) * (arry1[num + 1, 3] - arry1[num, 3]) / (arry1[num + 1, 1] - arry1[num, 1]);
                         S = arry1[num, 6] + (Load1 - arry1[num, 1]) * (arry1[num + 1, 6] - arry1[num, 6]) / (arry1[num + 1, 1] - arry1[num, 1]);
                     }
-                    // Above 63 this branch is skipped, and D and S keep their earlier values.
+                    // Above 63 this branch is skipped, and D and S stay 0.
                     if (QD == "T (8)" && Load1 <= 63)                  //根据GB/T559-2008的规定，T卸扣最大的Pload为63吨
                     {
                         D = arry1[num, 4] + (Load1 - arry1[num, 1]) * (arry1[num + 1, 4] - arry1[num, 4]) / (arry1[num + 1, 1] - arry1[num, 1]);
@@ -170,8 +171,7 @@ namespace 吊装助理
             }
             catch (Exception )
             {
-                // Any database or conversion failure ends here, with D, S and holeD left as they
-                // were.
+                // Any database or conversion failure ends here, with D, S and holeD left at 0.
                 MessageBox.Show("数据存取错误，请修改设计参数后重试！");
             }
         }
@@ -184,6 +184,7 @@ namespace 吊装助理
         {
             int num = -1;           //用于判定吊重在现有的吊重范围内
             Load = Load1;
+            D = S = holeD = 0.0;
             try
             {
                 String mystr1 = "Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + Application.StartupPath + "\\data\\assistantData.mdb" + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
@@ -232,11 +233,11 @@ namespace 吊装助理
                 //判定选择的卸扣的强度规格，并进行线性插值计算预留孔孔径D  
                 if (num != -1 && Load1 <= 150)
                 {
-                    // D is interpolated from column b (index 4) against load. For example, loads 8
-                    // and 12 with b of 40 and 48 give D = 44 at Load1 10. Loads above 150 skip
-                    // this, and D keeps its earlier value.
+                    // D is interpolated from column b (index 4) against load, S from column a
+                    // (index 3). For example, loads 8 and 12 with b of 40 and 48 give D = 44 at
+                    // Load1 10. Loads above 150 skip this, and D stays 0.
                     D = arry1[num, 4] + (Load1 - arry1[num, 2]) * (arry1[num + 1, 4] - arry1[num, 4]) / (arry1[num + 1, 2] - arry1[num, 2]);
-                    S = arry1[num, 10] + (Load1 - arry1[num, 2]) * (arry1[num + 1, 10] - arry1[num, 10]) / (arry1[num + 1, 2] - arry1[num, 2]);
+                    S = arry1[num, 3] + (Load1 - arry1[num, 2]) * (arry1[num + 1, 3] - arry1[num, 3]) / (arry1[num + 1, 2] - arry1[num, 2]);
                 }
                 //确定预留孔的尺寸
                 if (D > 0 && D <= 25)  //当D小于25时，预留孔每边大出5mm

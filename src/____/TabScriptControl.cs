@@ -17,7 +17,7 @@ namespace 吊装助理
     public class TabScriptControl : System.Windows.Forms.UserControl {
         /// <summary>
         /// htTabPages maps each open MDI child form to its TabPage. There is one entry per child,
-        /// added on its first activation and removed when it starts closing.
+        /// added on its first activation and removed once it has closed.
         /// </summary>
         private System.Windows.Forms.TabControl tabMdiControl;
 
@@ -127,7 +127,7 @@ namespace 吊装助理
                 htTabPages.Add(ParentForm.ActiveMdiChild, tabPage);
 
                 // add event handling for closing and such
-                ParentForm.ActiveMdiChild.FormClosing += new FormClosingEventHandler(ActiveMdiChild_FormClosing);
+                ParentForm.ActiveMdiChild.FormClosed += new FormClosedEventHandler(ActiveMdiChild_FormClosed);
 
                 // Only show TabEditor if there are tabpages
                 if (!this.Visible) {
@@ -142,7 +142,7 @@ namespace 吊装助理
         /// <summary>
         /// Upon close of the MDIChild we remove its corresponding tab in our tabcontrol
         /// </summary>
-        private void ActiveMdiChild_FormClosing( object sender, FormClosingEventArgs e ) {
+        private void ActiveMdiChild_FormClosed( object sender, FormClosedEventArgs e ) {
             // Every child that reaches this handler was registered in the table when its tab was
             // created, so the lookup finds its tab.
             TabPage tp = htTabPages[sender as System.Windows.Forms.Form] as TabPage;
@@ -180,7 +180,7 @@ namespace 吊装助理
         }
 
         /// <summary>
-        /// Double-clicking closes the form behind the selected tab. Its FormClosing handler then
+        /// Double-clicking closes the form behind the selected tab. Its FormClosed handler then
         /// removes the tab and the table entry.
         /// </summary>
         private void tabMdiControl_MouseDoubleClick(object sender, MouseEventArgs e) {

@@ -30,11 +30,11 @@ namespace 吊装助理
                 inputValue = Double.Parse(tb.Text) / VolumRate[indexTB];
             } catch (Exception ex)
             {
-                // After the warning the handler still fills the other boxes. The reset at the end
-                // of each handler keeps a failed entry from reusing the previous entry's value. A
+                // After the warning the handler returns, so the other boxes keep their readings. A
                 // zero rate throws nothing, because double division gives Infinity or NaN, and
                 // that would be shown instead.
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             // output is shared by all the quantities, so it must be at least as long as the
             // longest rate array. Here 28 entries are read.
@@ -181,6 +181,7 @@ namespace 吊装助理
             catch (Exception ex)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             for (int i = 0; i < MessRate.Length; i++)
             {
@@ -315,6 +316,7 @@ namespace 吊装助理
             catch (Exception ex)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             for (int i = 0; i < ForceRate.Length; i++)
             {
@@ -383,6 +385,7 @@ namespace 吊装助理
             catch (Exception ex)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             for (int i = 0; i < PressureRate.Length; i++)
             {
@@ -471,6 +474,7 @@ namespace 吊装助理
             catch (Exception ex)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             for (int i = 0; i < EngerRate.Length; i++)
             {
@@ -559,6 +563,7 @@ namespace 吊装助理
             catch (Exception ex)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             for (int i = 0; i < PowerRate.Length; i++)
             {
@@ -643,6 +648,7 @@ namespace 吊装助理
             catch (Exception ex)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             for (int i = 0; i < SpeedRate.Length; i++)
             {
@@ -736,6 +742,7 @@ namespace 吊装助理
              catch (Exception ex)
             {
                  MessageBox.Show("请输入数字，并保证格式正确");
+                 return;
             }
             // Here the sender is skipped by its index, not by Tag reference. With 100 Celsius the
             // other boxes read 373.15, 212, 80 and 671.67, give or take floating-point rounding in
@@ -780,6 +787,7 @@ namespace 吊装助理
             catch (Exception ex)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
             for (int i = 0; i < TimeRate.Length; i++)
             {

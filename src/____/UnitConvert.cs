@@ -678,12 +678,11 @@ namespace 吊装助理
             }
             catch (Exception ex)
             {
-                // Execution continues after the message. inputValue is still 0 from the reset at
-                // the end of the previous call, so every other box is filled with 0.
+                // After the message the handler returns, so the other boxes keep their readings.
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
 
-            // Runs even after a failed parse, using inputValue, which is 0 in that case.
             for (int i = 0; i < LengthRate.Length; i++)
             {
                 // A rate of 0 in the sender's slot would give Infinity or NaN here rather than an
@@ -830,8 +829,7 @@ namespace 吊装助理
                 textBox27.Text = output[26].ToString();
             }
 
-            // Required. If it were removed, a later parse failure would fill the boxes with the
-            // previous conversion instead of 0.
+            // Clears the shared value after each conversion.
             inputValue = 0;
         }
 
@@ -873,9 +871,9 @@ namespace 吊装助理
             }
             catch (Exception ex)
             {
-                // Execution continues after the message, and the boxes below are filled from
-                // inputValue, which is 0 after the previous reset.
+                // After the message the handler returns, so the other boxes keep their readings.
                 MessageBox.Show("请输入数字，并保证格式正确");
+                return;
             }
 
             // Only the first 15 slots of output are written. Higher slots keep earlier values and
@@ -962,7 +960,7 @@ namespace 吊装助理
                 textBoxA14.Text = output[14].ToString();
             }
 
-            // Puts inputValue back to 0, so a failed parse on the next key release shows zeros.
+            // Puts inputValue back to 0 after each conversion.
             inputValue = 0;
         }
     }

@@ -1,7 +1,9 @@
+extern alias app;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
+using OleDb = app::System.Data.OleDb;
 
 namespace 吊装助理.Tests
 {
@@ -42,6 +44,26 @@ namespace 吊装助理.Tests
         }
 
         [Fact]
+        public void FailedSettingsReadLeavesTheStoredRowAlone()
+        {
+            Program.Run(this, () =>
+            {
+                Ui.StartMain().Close();
+                var db = new OleDb.OleDbConnection("Data source=" + Ui.StartupFile("data/systemData.mdb"));
+                db.Open();
+                var update = new OleDb.OleDbCommand("UPDATE setSystem SET isTop=NULL, serial=? WHERE ID=1", db);
+                update.Parameters.AddWithValue("?", "S1");
+                update.ExecuteNonQuery();
+                var messages = Ui.Messages(() => new Mainform());
+                Assert.Equal(new[] { "数据读取错误，请检查文件是否丢失！" }, messages);
+                var reader = new OleDb.OleDbCommand("SELECT serial FROM setSystem", db).ExecuteReader();
+                Assert.True(reader.Read());
+                Assert.Equal("S1", reader["serial"]);
+                db.Close();
+            });
+        }
+
+        [Fact]
         public void ManualOpensMaximizedInTheTabStripAndCloseAllEmptiesIt()
         {
             Program.Run(this, () =>
@@ -57,6 +79,13 @@ namespace 吊装助理.Tests
                 TabControl tabs = Ui.Get<TabControl>(strip, "tabMdiControl");
                 Assert.Equal(new[] { "使用教程" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
                 Assert.True(strip.Visible);
+
+                // A close that another handler cancels keeps the window and its tab.
+                FormClosingEventHandler keep = (s, e) => e.Cancel = true;
+                manual.FormClosing += keep;
+                manual.Close();
+                Assert.Single(tabs.TabPages);
+                manual.FormClosing -= keep;
 
                 Ui.Click(main, "关闭所有ToolStripMenuItem_Click");
                 Application.DoEvents();

@@ -51,11 +51,12 @@ namespace 吊装助理.Tests
                 Assert.Equal(29, bow.D);
                 Assert.Equal(38, bow.holeD);
 
-                ShacklesData heavy = new ShacklesData();
-                heavy.GetHoleDGB(80, "D型卸扣", "T (8)");
-                Assert.Equal(0, heavy.holeD);
-                heavy.GetHoleDGB(150, "D型卸扣", "M (4)");
-                Assert.Equal(0, heavy.holeD);
+                // No size fits: nothing is left over from the bow shackle.
+                bow.GetHoleDGB(80, "D型卸扣", "T (8)");
+                Assert.Equal(0, bow.holeD);
+                bow.GetHoleDGB(150, "D型卸扣", "M (4)");
+                Assert.Equal(0, bow.D);
+                Assert.Equal(0, bow.holeD);
             });
         }
 
@@ -77,8 +78,12 @@ namespace 吊装助理.Tests
                 Assert.Equal("1019102", data.gn);
 
                 // 10 t lies between 9.5 t (pin 31.8) and 12 t (pin 35.1): 32.46 + 8, made even.
+                // a (width at the pin) 38.2 and 42.1 give S = 38.98.
                 data.GetHoleMB(10, "G2130(BX)");
                 Assert.Equal(40, data.holeD);
+                Assert.Equal(38.98, data.S, 10);
+                data.GetHoleMB(500, "G2130(BX)");
+                Assert.Equal(0, data.holeD);
             });
         }
     }

@@ -90,7 +90,7 @@ namespace 吊装助理.Tests
                 }
                 var messages = Ui.Messages(() => Ui.Type(form, "textBoxS3", "1.2.3"));
                 Assert.Equal(new[] { "请输入数字，并保证格式正确" }, messages);
-                Assert.Equal("0", Ui.Get<TextBox>(form, "textBoxS1").Text);
+                Assert.Equal("", Ui.Get<TextBox>(form, "textBoxS1").Text);
             });
         }
     }
