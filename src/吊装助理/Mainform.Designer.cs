@@ -47,11 +47,11 @@ namespace 吊装助理
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Mainform));
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.文件ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.新建ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.退出ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.窗体ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.重叠排列ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.排列01ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.排列02ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.层叠排列ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.水平平铺ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.垂直排列ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.关闭所有ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -71,7 +71,7 @@ namespace 吊装助理
             this.帮助ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.使用教程ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tssoftregiste = new System.Windows.Forms.ToolStripMenuItem();
-            this.帮助信息ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.软件购买ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.软件信息ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
@@ -107,24 +107,24 @@ namespace 吊装助理
             // 文件ToolStripMenuItem
             // 
             this.文件ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.新建ToolStripMenuItem});
+            this.退出ToolStripMenuItem});
             this.文件ToolStripMenuItem.Name = "文件ToolStripMenuItem";
             this.文件ToolStripMenuItem.Size = new System.Drawing.Size(51, 24);
             this.文件ToolStripMenuItem.Text = "文件";
             // 
-            // 新建ToolStripMenuItem
+            // 退出ToolStripMenuItem
             // 
-            this.新建ToolStripMenuItem.Name = "新建ToolStripMenuItem";
-            this.新建ToolStripMenuItem.Size = new System.Drawing.Size(114, 26);
-            this.新建ToolStripMenuItem.Text = "退出";
-            this.新建ToolStripMenuItem.Click += new System.EventHandler(this.新建ToolStripMenuItem_Click);
+            this.退出ToolStripMenuItem.Name = "退出ToolStripMenuItem";
+            this.退出ToolStripMenuItem.Size = new System.Drawing.Size(114, 26);
+            this.退出ToolStripMenuItem.Text = "退出";
+            this.退出ToolStripMenuItem.Click += new System.EventHandler(this.退出ToolStripMenuItem_Click);
             // 
             // 窗体ToolStripMenuItem
             // 
             this.窗体ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.重叠排列ToolStripMenuItem,
-            this.排列01ToolStripMenuItem,
-            this.排列02ToolStripMenuItem,
+            this.层叠排列ToolStripMenuItem,
+            this.水平平铺ToolStripMenuItem,
             this.垂直排列ToolStripMenuItem,
             this.关闭所有ToolStripMenuItem});
             this.窗体ToolStripMenuItem.Name = "窗体ToolStripMenuItem";
@@ -138,19 +138,19 @@ namespace 吊装助理
             this.重叠排列ToolStripMenuItem.Text = "全部显示";
             this.重叠排列ToolStripMenuItem.Click += new System.EventHandler(this.重叠排列ToolStripMenuItem_Click);
             // 
-            // 排列01ToolStripMenuItem
+            // 层叠排列ToolStripMenuItem
             // 
-            this.排列01ToolStripMenuItem.Name = "排列01ToolStripMenuItem";
-            this.排列01ToolStripMenuItem.Size = new System.Drawing.Size(144, 26);
-            this.排列01ToolStripMenuItem.Text = "标题重叠";
-            this.排列01ToolStripMenuItem.Click += new System.EventHandler(this.排列01ToolStripMenuItem_Click);
+            this.层叠排列ToolStripMenuItem.Name = "层叠排列ToolStripMenuItem";
+            this.层叠排列ToolStripMenuItem.Size = new System.Drawing.Size(144, 26);
+            this.层叠排列ToolStripMenuItem.Text = "标题重叠";
+            this.层叠排列ToolStripMenuItem.Click += new System.EventHandler(this.层叠排列ToolStripMenuItem_Click);
             // 
-            // 排列02ToolStripMenuItem
+            // 水平平铺ToolStripMenuItem
             // 
-            this.排列02ToolStripMenuItem.Name = "排列02ToolStripMenuItem";
-            this.排列02ToolStripMenuItem.Size = new System.Drawing.Size(144, 26);
-            this.排列02ToolStripMenuItem.Text = "水平平铺";
-            this.排列02ToolStripMenuItem.Click += new System.EventHandler(this.排列02ToolStripMenuItem_Click);
+            this.水平平铺ToolStripMenuItem.Name = "水平平铺ToolStripMenuItem";
+            this.水平平铺ToolStripMenuItem.Size = new System.Drawing.Size(144, 26);
+            this.水平平铺ToolStripMenuItem.Text = "水平平铺";
+            this.水平平铺ToolStripMenuItem.Click += new System.EventHandler(this.水平平铺ToolStripMenuItem_Click);
             // 
             // 垂直排列ToolStripMenuItem
             // 
@@ -290,7 +290,7 @@ namespace 吊装助理
             this.帮助ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.使用教程ToolStripMenuItem,
             this.tssoftregiste,
-            this.帮助信息ToolStripMenuItem,
+            this.软件购买ToolStripMenuItem,
             this.软件信息ToolStripMenuItem});
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             this.帮助ToolStripMenuItem.Size = new System.Drawing.Size(51, 24);
@@ -312,13 +312,13 @@ namespace 吊装助理
             this.tssoftregiste.Text = "软件注册";
             this.tssoftregiste.Click += new System.EventHandler(this.tssoftregiste_Click);
             // 
-            // 帮助信息ToolStripMenuItem
+            // 软件购买ToolStripMenuItem
             // 
-            this.帮助信息ToolStripMenuItem.Image = global::吊装助理.Properties.Resources.png_0084;
-            this.帮助信息ToolStripMenuItem.Name = "帮助信息ToolStripMenuItem";
-            this.帮助信息ToolStripMenuItem.Size = new System.Drawing.Size(216, 26);
-            this.帮助信息ToolStripMenuItem.Text = "软件购买";
-            this.帮助信息ToolStripMenuItem.Click += new System.EventHandler(this.帮助信息ToolStripMenuItem_Click);
+            this.软件购买ToolStripMenuItem.Image = global::吊装助理.Properties.Resources.png_0084;
+            this.软件购买ToolStripMenuItem.Name = "软件购买ToolStripMenuItem";
+            this.软件购买ToolStripMenuItem.Size = new System.Drawing.Size(216, 26);
+            this.软件购买ToolStripMenuItem.Text = "软件购买";
+            this.软件购买ToolStripMenuItem.Click += new System.EventHandler(this.软件购买ToolStripMenuItem_Click);
             // 
             // 软件信息ToolStripMenuItem
             // 

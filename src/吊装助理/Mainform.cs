@@ -10,7 +10,7 @@ namespace 吊装助理
     {
         private MenuStrip menuStrip1;
         private ToolStripMenuItem 文件ToolStripMenuItem;
-        private ToolStripMenuItem 新建ToolStripMenuItem;
+        private ToolStripMenuItem 退出ToolStripMenuItem;
         private StatusStrip statusStrip1;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
@@ -18,12 +18,12 @@ namespace 吊装助理
         private ImageList imageList1;
         private ToolStripMenuItem 帮助ToolStripMenuItem;
         private ToolStripMenuItem tssoftregiste;
-        private ToolStripMenuItem 帮助信息ToolStripMenuItem;
+        private ToolStripMenuItem 软件购买ToolStripMenuItem;
         private ToolStripMenuItem 软件信息ToolStripMenuItem;
         private ToolStripMenuItem 窗体ToolStripMenuItem;
         private ToolStripMenuItem 重叠排列ToolStripMenuItem;
-        private ToolStripMenuItem 排列01ToolStripMenuItem;
-        private ToolStripMenuItem 排列02ToolStripMenuItem;
+        private ToolStripMenuItem 层叠排列ToolStripMenuItem;
+        private ToolStripMenuItem 水平平铺ToolStripMenuItem;
         private ToolStripMenuItem 垂直排列ToolStripMenuItem;
         private ToolStripMenuItem 关闭所有ToolStripMenuItem;
         private ToolStripMenuItem toolStripMenuItem1;
@@ -57,9 +57,9 @@ namespace 吊装助理
             ReadSystem();
         }
         /// <summary>
-        /// The menu item shows "退出". Closing the main window ends the session.
+        /// Closing the main window ends the session.
         /// </summary>
-        private void 新建ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.Close();
             this.Dispose();
@@ -336,12 +336,12 @@ namespace 吊装助理
             LayoutMdi(MdiLayout.ArrangeIcons);
         }
         //层叠排列
-        private void 排列01ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 层叠排列ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LayoutMdi(MdiLayout.Cascade);
         }
         //水平平铺
-        private void 排列02ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 水平平铺ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LayoutMdi(MdiLayout.TileHorizontal);
         }
@@ -490,7 +490,7 @@ namespace 吊装助理
 
         }
 
-        private void 帮助信息ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 软件购买ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process.Start("https://vendor-shop.example/");
         }

@@ -45,12 +45,11 @@ namespace 吊装助理
             circle.Layer = shitilayer;
             //计算圆弧起止角度
             double HtBBAngle = Math.Atan(H / (B / 2));
-            // Despite its name this is a length: the distance from the hole centre to the bottom
-            // corner (B/2, -H).
-            double OBAngle = Math.Sqrt(H * H + B / 2 * B / 2);
-            // Needs d/2+a ≤ OBAngle; a larger ratio makes Math.Asin return NaN, and the arc and
+            // The distance from the hole centre to the bottom corner (B/2, -H).
+            double OBLength = Math.Sqrt(H * H + B / 2 * B / 2);
+            // Needs d/2+a ≤ OBLength; a larger ratio makes Math.Asin return NaN, and the arc and
             // both side lines get NaN coordinates.
-            double Bandszj = Math.Asin((d / 2 + a) / OBAngle);
+            double Bandszj = Math.Asin((d / 2 + a) / OBLength);
             double ArcStartAngle = 90 - HtBBAngle / Math.PI * 180 - Bandszj / Math.PI * 180;
             Arc arc = new Arc
             {
