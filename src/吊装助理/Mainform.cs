@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Diagnostics;
-using System.Linq.Expressions;
 
 namespace 吊装助理
 {
@@ -403,7 +402,7 @@ namespace 吊装助理
             {
                 ProcessStartInfo psInfo = new ProcessStartInfo();
                 psInfo.FileName = "calc.exe ";
-                Process aspnet_regiis = Process.Start(psInfo);
+                Process.Start(psInfo);
             }
             catch (Exception ex)
             {
@@ -417,7 +416,7 @@ namespace 吊装助理
             {
                 ProcessStartInfo psInfo = new ProcessStartInfo();
                 psInfo.FileName = "notepad.exe ";
-                Process aspnet_regiis = Process.Start(psInfo);
+                Process.Start(psInfo);
             }
             catch (Exception ex)
             {
@@ -457,7 +456,7 @@ namespace 吊装助理
             {
                 ProcessStartInfo psInfo = new ProcessStartInfo();
                 psInfo.FileName = "mspaint.exe ";
-                Process aspnet_regiis = Process.Start(psInfo);
+                Process.Start(psInfo);
             }
             catch (Exception ex)
             {

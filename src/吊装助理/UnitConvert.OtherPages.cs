@@ -28,7 +28,7 @@ namespace 吊装助理
                 // Parsing uses the current culture's decimal separator. On .NET Framework a value
                 // beyond double range throws OverflowException and ends in the warning.
                 inputValue = Double.Parse(tb.Text) / VolumRate[indexTB];
-            } catch (Exception ex)
+            } catch (Exception)
             {
                 // After the warning the handler returns, so the other boxes keep their readings. A
                 // zero rate throws nothing, because double division gives Infinity or NaN, and
@@ -178,7 +178,7 @@ namespace 吊装助理
                 indexTB = Convert.ToInt32(tb.Tag);
                 inputValue = Double.Parse(tb.Text) / MessRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
                 return;
@@ -313,7 +313,7 @@ namespace 吊装助理
                 indexTB = Convert.ToInt32(tb.Tag);
                 inputValue = Double.Parse(tb.Text) / ForceRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
                 return;
@@ -382,7 +382,7 @@ namespace 吊装助理
                 indexTB = Convert.ToInt32(tb.Tag);
                 inputValue = Double.Parse(tb.Text) / PressureRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
                 return;
@@ -471,7 +471,7 @@ namespace 吊装助理
                 indexTB = Convert.ToInt32(tb.Tag);
                 inputValue = Double.Parse(tb.Text) / EngerRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
                 return;
@@ -560,7 +560,7 @@ namespace 吊装助理
                 indexTB = Convert.ToInt32(tb.Tag);
                 inputValue = Double.Parse(tb.Text) / PowerRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
                 return;
@@ -645,7 +645,7 @@ namespace 吊装助理
                 indexTB = Convert.ToInt32(tb.Tag);
                 inputValue = Double.Parse(tb.Text) / SpeedRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
                 return;
@@ -739,7 +739,7 @@ namespace 吊装助理
                  }
 
             }
-             catch (Exception ex)
+             catch (Exception)
             {
                  MessageBox.Show("请输入数字，并保证格式正确");
                  return;
@@ -784,7 +784,7 @@ namespace 吊装助理
                 indexTB = Convert.ToInt32(tb.Tag);
                 inputValue = Double.Parse(tb.Text) / TimeRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入数字，并保证格式正确");
                 return;

@@ -393,13 +393,12 @@ namespace 吊装助理
         private Label label174;
         private Label label175;
 
-        double inputValue = 0;
-        #region exchangeRate
         /// <summary>
         /// Stores the typed value converted to the base unit of the current page. Every KeyUp
-        /// handler sets it back to 0 before returning, so a parse failure leaves it at 0 and the
-        /// other boxes show 0.
+        /// handler sets it back to 0 after a conversion.
         /// </summary>
+        double inputValue = 0;
+        #region exchangeRate
         double[] LengthRate = new double[] {
             1000,
             100,
@@ -676,7 +675,7 @@ namespace 吊装助理
                 // Tag past the end of LengthRate throws here and goes to the catch.
                 inputValue = double.Parse(t.Text) / LengthRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // After the message the handler returns, so the other boxes keep their readings.
                 MessageBox.Show("请输入数字，并保证格式正确");
@@ -869,7 +868,7 @@ namespace 吊装助理
                 // and goes to the catch.
                 inputValue = double.Parse(t.Text) / AreaRate[indexTB];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // After the message the handler returns, so the other boxes keep their readings.
                 MessageBox.Show("请输入数字，并保证格式正确");
